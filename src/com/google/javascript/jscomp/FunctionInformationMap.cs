@@ -6,7 +6,6 @@ using com.google.protobuf;
 
 namespace com.google.javascript.jscomp
 {
-    [Serializable]
     [Implements(new string[] {"com.google.javascript.jscomp.FunctionInformationMapOrBuilder"})]
     public sealed partial class FunctionInformationMap : GeneratedMessage, FunctionInformationMapOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {

@@ -925,7 +925,7 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(13)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public com.google.protobuf.MessageLite GetDefaultMessage() {
+        public com.google.protobuf.MessageLite GetDefaultMessageLite() {
             return getDefaultInstanceForType();
         }
 
@@ -954,14 +954,14 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(13)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public com.google.protobuf.MessageLite.Builder ToMessageBuilder() {
+        public com.google.protobuf.MessageLite.Builder ToMessageLiteBuilder() {
             return toBuilder();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(13)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public com.google.protobuf.MessageLite.Builder NewMessageBuilder() {
+        public com.google.protobuf.MessageLite.Builder NewMessageLiteBuilder() {
             return newBuilderForType();
         }
 
@@ -2235,20 +2235,6 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.GeneratedMessage.ExtendableBuilder CloneAsAbstract() {
-                return clone();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.GeneratedMessage.ExtendableBuilder ClearAsAbstract() {
-                return clear();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public com.google.protobuf.Message GetDefaultMessage() {
                 return getDefaultInstanceForType();
             }
@@ -2256,7 +2242,7 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.MessageLite GetDefaultMessage() {
+            public com.google.protobuf.MessageLite GetDefaultMessageLite() {
                 return getDefaultInstanceForType();
             }
 
@@ -2277,45 +2263,9 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.AbstractMessage.Builder MergeFromStreamAsAbstract(com.google.protobuf.CodedInputStream cis
-                , com.google.protobuf.ExtensionRegistryLite erl) {
-                return mergeFrom(cis, erl);
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.AbstractMessage.Builder MergeFromMessageAsAbstract(com.google.protobuf.Message m) {
-                return mergeFrom(m);
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.AbstractMessage.Builder ClearAsAbstract() {
-                return clear();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.AbstractMessage.Builder CloneAsAbstract() {
-                return clone();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public override com.google.protobuf.Message.Builder MergeFromStreamAsAbstract(com.google.protobuf.CodedInputStream
                 cis, com.google.protobuf.ExtensionRegistryLite erl) {
                 return mergeFrom(cis, erl);
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.Message.Builder CloneAsAbstract() {
-                return clone();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -2343,66 +2293,15 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.Message.Builder ClearAsAbstract() {
-                return clear();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.MessageLite.Builder MergeFromStreamAsAbstract(com.google.protobuf.CodedInputStream
-                cis, com.google.protobuf.ExtensionRegistryLite erl) {
-                return mergeFrom(cis, erl);
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.MessageLite.Builder CloneAsAbstract() {
-                return clone();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.MessageLite BuildPartialMessage() {
+            public com.google.protobuf.MessageLite BuildPartialMessageLite() {
                 return buildPartial();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public com.google.protobuf.MessageLite BuildMessage() {
+            public com.google.protobuf.MessageLite BuildMessageLite() {
                 return build();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.MessageLite.Builder ClearAsAbstract() {
-                return clear();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.AbstractMessageLite.Builder MergeFromStreamAsAbstract(com.google.protobuf.CodedInputStream
-                cis, com.google.protobuf.ExtensionRegistryLite erl) {
-                return mergeFrom(cis, erl);
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override com.google.protobuf.AbstractMessageLite.Builder CloneAsAbstract() {
-                return clone();
-            }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [IKVM.Attributes.LineNumberTable(1271)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public override object CloneAsAbstract() {
-                return clone();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
