@@ -139,7 +139,7 @@ namespace java.util
 
         public IEnumerator GetEnumerator()
         {
-            for (int i = 0; i < size(); i++)
+            for (int i = 0, count = size(); i < count; i++)
             {
                 yield return get(i);
             }

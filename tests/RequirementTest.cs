@@ -63,6 +63,10 @@ namespace com.google.javascript.jscomp.tests
             Assert.Equal("base-rule", requirement.getExtends());
             Assert.True(requirement.hasReportLooseTypeViolations());
             Assert.False(requirement.getReportLooseTypeViolations());
+
+            Requirement.Builder doubled = Requirement.newBuilder().addValue("eval");
+            doubled.addAllValue(doubled.getValueList());
+            Assert.Equal(2, doubled.getValueCount());
         }
 
         [Fact]
@@ -166,6 +170,15 @@ namespace com.google.javascript.jscomp.tests
             Assert.False(requirement.hasType());
             Assert.Same(Requirement.Type.CUSTOM, requirement.getType());
             Assert.Equal(bytes, requirement.toByteArray());
+
+            MemoryStream written = new MemoryStream();
+            CodedOutputStream output = CodedOutputStream.newInstance(new ikvm.io.OutputStreamWrapper(written));
+            output.writeUInt64(12, 1);
+            output.writeUInt64(300000000, 1);
+            output.flush();
+            Requirement extended = Requirement.parseFrom(written.ToArray());
+            Assert.Equal(written.Length, extended.getSerializedSize());
+            Assert.Equal(written.ToArray(), extended.toByteArray());
         }
 
         [Fact]

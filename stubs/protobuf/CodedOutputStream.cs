@@ -105,7 +105,7 @@ namespace com.google.protobuf
 
         public static int computeTagSize(int fieldNumber)
         {
-            return computeRawVarint64Size(fieldNumber << 3);
+            return computeRawVarint64Size((fieldNumber << 3) & 0xFFFFFFFFL);
         }
 
         public static int computeBoolSize(int fieldNumber, bool value)

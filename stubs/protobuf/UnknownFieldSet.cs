@@ -143,7 +143,7 @@ namespace com.google.protobuf
             /// <summary>Reads the field of this tag into the set; false for an end-group tag, which ends a group.</summary>
             public bool mergeFieldFrom(int tag, CodedInputStream input)
             {
-                int number = tag >> 3;
+                int number = (int)((uint)tag >> 3);
                 switch (tag & 7)
                 {
                     case 0:
