@@ -79,7 +79,7 @@ namespace com.google.javascript.jscomp
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void InitializeType()
+        public static void EnsureInitialized()
         {
         }
         
@@ -92,9 +92,9 @@ namespace com.google.javascript.jscomp
         [LineNumberTable(329)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
-        public override object parsePartialFrom(CodedInputStream codedinputstream, global::com.google.protobuf.ExtensionRegistryLite extensionregistrylite)
+        public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
         {
-            return new FunctionInformationMap.Entry(codedinputstream, extensionregistrylite, (FunctionInformationMapParser)null);
+            return new FunctionInformationMap.Entry(input, extensionRegistry, (FunctionInformationMapParser)null);
         }
     }
 
@@ -106,7 +106,7 @@ namespace com.google.javascript.jscomp
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void InitializeType()
+        public static void EnsureInitialized()
         {
         }
         
@@ -119,9 +119,9 @@ namespace com.google.javascript.jscomp
         [LineNumberTable(1482)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
-        public override object parsePartialFrom(CodedInputStream codedinputstream, global::com.google.protobuf.ExtensionRegistryLite extensionregistrylite)
+        public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
         {
-            return new FunctionInformationMap.Module(codedinputstream, extensionregistrylite, (FunctionInformationMapParser)null);
+            return new FunctionInformationMap.Module(input, extensionRegistry, (FunctionInformationMapParser)null);
         }
     }
 }

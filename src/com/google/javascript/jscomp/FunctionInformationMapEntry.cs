@@ -228,10 +228,10 @@ namespace com.google.javascript.jscomp
             /// <summary>Every one of the seven fields is required.</summary>
             public sealed override bool isInitialized()
             {
-                int num = (sbyte)this.memoizedIsInitialized;
-                if (num != -1)
+                int isInitialized = (sbyte)this.memoizedIsInitialized;
+                if (isInitialized != -1)
                 {
-                    return num == 1;
+                    return isInitialized == 1;
                 }
                 this.memoizedIsInitialized = (byte)((this.bitField0_ & 127) == 127 ? 1 : 0);
                 return this.memoizedIsInitialized == 1;
@@ -274,43 +274,43 @@ namespace com.google.javascript.jscomp
 
             public override int getSerializedSize()
             {
-                int num = this.memoizedSerializedSize;
-                if (num != -1)
+                int size = this.memoizedSerializedSize;
+                if (size != -1)
                 {
-                    return num;
+                    return size;
                 }
-                num = 0;
+                size = 0;
                 if ((this.bitField0_ & 1) == 1)
                 {
-                    num += CodedOutputStream.computeInt32Size(2, this.id_);
+                    size += CodedOutputStream.computeInt32Size(2, this.id_);
                 }
                 if ((this.bitField0_ & 2) == 2)
                 {
-                    num += CodedOutputStream.computeBytesSize(3, this.getSourceNameBytes());
+                    size += CodedOutputStream.computeBytesSize(3, this.getSourceNameBytes());
                 }
                 if ((this.bitField0_ & 4) == 4)
                 {
-                    num += CodedOutputStream.computeInt32Size(4, this.lineNumber_);
+                    size += CodedOutputStream.computeInt32Size(4, this.lineNumber_);
                 }
                 if ((this.bitField0_ & 8) == 8)
                 {
-                    num += CodedOutputStream.computeBytesSize(5, this.getModuleNameBytes());
+                    size += CodedOutputStream.computeBytesSize(5, this.getModuleNameBytes());
                 }
                 if ((this.bitField0_ & 16) == 16)
                 {
-                    num += CodedOutputStream.computeInt32Size(6, this.size_);
+                    size += CodedOutputStream.computeInt32Size(6, this.size_);
                 }
                 if ((this.bitField0_ & 32) == 32)
                 {
-                    num += CodedOutputStream.computeBytesSize(7, this.getNameBytes());
+                    size += CodedOutputStream.computeBytesSize(7, this.getNameBytes());
                 }
                 if ((this.bitField0_ & 64) == 64)
                 {
-                    num += CodedOutputStream.computeBytesSize(8, this.getCompiledSourceBytes());
+                    size += CodedOutputStream.computeBytesSize(8, this.getCompiledSourceBytes());
                 }
-                num += this.getUnknownFields().getSerializedSize();
-                this.memoizedSerializedSize = num;
-                return num;
+                size += this.getUnknownFields().getSerializedSize();
+                this.memoizedSerializedSize = size;
+                return size;
             }
 
             public sealed override UnknownFieldSet getUnknownFields()

@@ -27,7 +27,7 @@ namespace com.google.javascript.jscomp
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ResetStaticState()
+		public static void EnsureInitialized()
 		{
 		}
 
@@ -136,12 +136,12 @@ namespace com.google.javascript.jscomp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public sealed override bool isInitialized()
 		{
-			int num = (sbyte)this.memoizedIsInitialized;
-			if (num != -1)
+			int isInitialized = (sbyte)this.memoizedIsInitialized;
+			if (isInitialized != -1)
 			{
-				return num == 1;
+				return isInitialized == 1;
 			}
-			for (int i = 0; i < this.getEntryCount(); i = i + 1)
+			for (int i = 0; i < this.getEntryCount(); i++)
 			{
 				if (!this.getEntry(i).isInitialized())
 				{
@@ -149,7 +149,7 @@ namespace com.google.javascript.jscomp
 					return false;
 				}
 			}
-			for (int i = 0; i < this.getModuleCount(); i = i + 1)
+			for (int i = 0; i < this.getModuleCount(); i++)
 			{
 				if (!this.getModule(i).isInitialized())
 				{
@@ -306,23 +306,23 @@ namespace com.google.javascript.jscomp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override int getSerializedSize()
 		{
-			int num = this.memoizedSerializedSize;
-			if (num != -1)
+			int size = this.memoizedSerializedSize;
+			if (size != -1)
 			{
-				return num;
+				return size;
 			}
-			num = 0;
-			for (int i = 0; i < this.entry_.size(); i = i + 1)
+			size = 0;
+			for (int i = 0; i < this.entry_.size(); i++)
 			{
-				num += com.google.protobuf.CodedOutputStream.computeGroupSize(1, (com.google.protobuf.MessageLite)this.entry_.get(i));
+				size += com.google.protobuf.CodedOutputStream.computeGroupSize(1, (com.google.protobuf.MessageLite)this.entry_.get(i));
 			}
-			for (int i = 0; i < this.module_.size(); i = i + 1)
+			for (int i = 0; i < this.module_.size(); i++)
 			{
-				num += com.google.protobuf.CodedOutputStream.computeGroupSize(FunctionInformationMap.MODULE_FIELD_NUMBER, (com.google.protobuf.MessageLite)this.module_.get(i));
+				size += com.google.protobuf.CodedOutputStream.computeGroupSize(FunctionInformationMap.MODULE_FIELD_NUMBER, (com.google.protobuf.MessageLite)this.module_.get(i));
 			}
-			num += this.getUnknownFields().getSerializedSize();
-			this.memoizedSerializedSize = num;
-			return num;
+			size += this.getUnknownFields().getSerializedSize();
+			this.memoizedSerializedSize = size;
+			return size;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -454,9 +454,9 @@ namespace com.google.javascript.jscomp
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal com.google.protobuf.Message.Builder NewMessageBuilderForParent(com.google.protobuf.GeneratedMessage.BuilderParent gmbp)
+		protected internal com.google.protobuf.Message.Builder NewMessageBuilderForParent(com.google.protobuf.GeneratedMessage.BuilderParent parent)
 		{
-			return this.newBuilderForType(gmbp);
+			return this.newBuilderForType(parent);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -151,10 +151,10 @@ namespace com.google.javascript.jscomp
             /// <summary>Both fields are required.</summary>
             public sealed override bool isInitialized()
             {
-                int num = (sbyte)this.memoizedIsInitialized;
-                if (num != -1)
+                int isInitialized = (sbyte)this.memoizedIsInitialized;
+                if (isInitialized != -1)
                 {
-                    return num == 1;
+                    return isInitialized == 1;
                 }
                 this.memoizedIsInitialized = (byte)((this.bitField0_ & 3) == 3 ? 1 : 0);
                 return this.memoizedIsInitialized == 1;
@@ -177,23 +177,23 @@ namespace com.google.javascript.jscomp
 
             public override int getSerializedSize()
             {
-                int num = this.memoizedSerializedSize;
-                if (num != -1)
+                int size = this.memoizedSerializedSize;
+                if (size != -1)
                 {
-                    return num;
+                    return size;
                 }
-                num = 0;
+                size = 0;
                 if ((this.bitField0_ & 1) == 1)
                 {
-                    num += CodedOutputStream.computeBytesSize(102, this.getNameBytes());
+                    size += CodedOutputStream.computeBytesSize(102, this.getNameBytes());
                 }
                 if ((this.bitField0_ & 2) == 2)
                 {
-                    num += CodedOutputStream.computeBytesSize(103, this.getCompiledSourceBytes());
+                    size += CodedOutputStream.computeBytesSize(103, this.getCompiledSourceBytes());
                 }
-                num += this.getUnknownFields().getSerializedSize();
-                this.memoizedSerializedSize = num;
-                return num;
+                size += this.getUnknownFields().getSerializedSize();
+                this.memoizedSerializedSize = size;
+                return size;
             }
 
             public sealed override UnknownFieldSet getUnknownFields()

@@ -4,9 +4,9 @@ namespace com.google.javascript.jscomp
 {
 	internal sealed class InstrumentationParser : AbstractParser
 	{
-		public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
+		public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 		{
-			return new Instrumentation(A_1, A_2, null);
+			return new Instrumentation(input, extensionRegistry, null);
 		}
 
 		internal InstrumentationParser()

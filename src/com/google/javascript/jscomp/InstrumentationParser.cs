@@ -15,9 +15,9 @@ namespace com.google.javascript.jscomp
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(129)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-		public override object parsePartialFrom(com.google.protobuf.CodedInputStream i, com.google.protobuf.ExtensionRegistryLite registryLite)
+		public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 		{
-			return new Instrumentation(i, registryLite, null);
+			return new Instrumentation(input, extensionRegistry, null);
 		}
 	}
 }

@@ -932,9 +932,9 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(13)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        protected internal com.google.protobuf.Message.Builder NewBuilderForParent(com.google.protobuf.GeneratedMessage.BuilderParent
-            gmbp) {
-            return newBuilderForType(gmbp);
+        protected internal com.google.protobuf.Message.Builder NewMessageBuilderForParent(com.google.protobuf.GeneratedMessage.BuilderParent
+            parent) {
+            return newBuilderForType(parent);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -2264,8 +2264,8 @@ namespace com.google.javascript.jscomp {
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public override com.google.protobuf.Message.Builder MergeFromStreamAsAbstract(com.google.protobuf.CodedInputStream
-                cis, com.google.protobuf.ExtensionRegistryLite erl) {
-                return mergeFrom(cis, erl);
+                input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) {
+                return mergeFrom(input, extensionRegistry);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -2286,8 +2286,8 @@ namespace com.google.javascript.jscomp {
             [IKVM.Attributes.LineNumberTable(1271)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public override com.google.protobuf.Message.Builder MergeFromMessageAsAbstract(com.google.protobuf.Message
-                m) {
-                return mergeFrom(m);
+                other) {
+                return mergeFrom(other);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -2383,8 +2383,8 @@ namespace com.google.javascript.jscomp {
             [IKVM.Attributes.Signature("(II)V")]
             [IKVM.Attributes.LineNumberTable(new byte[] {
                 161, 118, 106, 103, 104})]
-            private Type(string enum_constant_name_, int enum_constant_index_, int index, int value)
-                : base(enum_constant_name_, enum_constant_index_) {
+            private Type(string name, int ordinal, int index, int value)
+                : base(name, ordinal) {
                 this.index = index;
                 this.value = value;
                 System.GC.KeepAlive(this);

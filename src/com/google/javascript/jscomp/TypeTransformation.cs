@@ -16,7 +16,7 @@ namespace com.google.javascript.jscomp {
         internal static int[] KeywordOrdinals;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void NoOp() {
+        public static void EnsureInitialized() {
         }
 
         [LineNumberTable(new byte[] { 160, 221, 255, 163, 153, 50})]
