@@ -25,7 +25,7 @@ namespace com.google.javascript.jscomp
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public FunctionInformationMap.Module.Builder setCompiledSourceBytes(ByteString value)
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         throw new java.lang.NullPointerException();
                     }
@@ -94,7 +94,7 @@ namespace com.google.javascript.jscomp
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
         public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
         {
-            return new FunctionInformationMap.Entry(input, extensionRegistry, (FunctionInformationMapParser)null);
+            return new FunctionInformationMap.Entry(input, extensionRegistry, null);
         }
     }
 
@@ -121,7 +121,7 @@ namespace com.google.javascript.jscomp
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
         public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
         {
-            return new FunctionInformationMap.Module(input, extensionRegistry, (FunctionInformationMapParser)null);
+            return new FunctionInformationMap.Module(input, extensionRegistry, null);
         }
     }
 }

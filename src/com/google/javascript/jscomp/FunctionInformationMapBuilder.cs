@@ -116,7 +116,7 @@ namespace com.google.javascript.jscomp
 
             public FunctionInformationMap buildPartial()
             {
-                FunctionInformationMap result = new FunctionInformationMap(this, (FunctionInformationMapParser)null);
+                FunctionInformationMap result = new FunctionInformationMap(this, null);
                 if ((bitField0_ & 1) == 1)
                 {
                     entry_ = java.util.Collections.unmodifiableList(entry_);
@@ -174,7 +174,7 @@ namespace com.google.javascript.jscomp
         [Throws(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
         public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
         {
-            return new FunctionInformationMap(input, extensionRegistry, (FunctionInformationMapParser)null);
+            return new FunctionInformationMap(input, extensionRegistry, null);
         }
     }
 }

@@ -36,7 +36,6 @@ namespace com.google.javascript.jscomp
 		private FunctionInformationMap(com.google.protobuf.GeneratedMessage.Builder builder)
 			: base(builder)
 		{
-			FunctionInformationMap functionInformationMap = this;
 			this.memoizedIsInitialized = unchecked((byte)(-1));
 			this.memoizedSerializedSize = -1;
 			this.unknownFields = builder.getUnknownFields();
@@ -169,22 +168,12 @@ namespace com.google.javascript.jscomp
 
 		internal static java.util.List SetEntryField(FunctionInformationMap message, java.util.List entries)
 		{
-			FunctionInformationMap functionInformationMap = message;
-			java.util.List list = entries;
-			FunctionInformationMap functionInformationMap2 = functionInformationMap;
-			List result = list;
-			functionInformationMap2.entry_ = list;
-			return result;
+			return message.entry_ = entries;
 		}
 
 		internal static java.util.List SetModuleField(FunctionInformationMap message, java.util.List modules)
 		{
-			FunctionInformationMap functionInformationMap = message;
-			java.util.List list = modules;
-			FunctionInformationMap functionInformationMap2 = functionInformationMap;
-			List result = list;
-			functionInformationMap2.module_ = list;
-			return result;
+			return message.module_ = modules;
 		}
 
 		internal static java.util.List GetEntryField(FunctionInformationMap message)
@@ -340,8 +329,7 @@ namespace com.google.javascript.jscomp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal FunctionInformationMap.Builder newBuilderForType(com.google.protobuf.GeneratedMessage.BuilderParent parent)
 		{
-			FunctionInformationMap.Builder result = new FunctionInformationMap.Builder(parent, null);
-			return result;
+			return new FunctionInformationMap.Builder(parent, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -358,7 +346,6 @@ namespace com.google.javascript.jscomp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private FunctionInformationMap(bool noInit)
 		{
-			FunctionInformationMap functionInformationMap = this;
 			this.memoizedIsInitialized = unchecked((byte)(-1));
 			this.memoizedSerializedSize = -1;
 			this.unknownFields = com.google.protobuf.UnknownFieldSet.getDefaultInstance();

@@ -104,10 +104,10 @@ namespace com.google.javascript.jscomp {
                 return isInitialized == 1;
             }
             if (!extensionsAreInitialized()) {
-                memoizedIsInitialized = (byte) 0;
+                memoizedIsInitialized = 0;
                 return false;
             }
-            memoizedIsInitialized = (byte) 1;
+            memoizedIsInitialized = 1;
             return true;
         }
 
@@ -160,7 +160,7 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(800)]
         public int getValueCount() {
-            return ((java.util.List) value_).size();
+            return value_.size();
         }
 
         /// <summary>
@@ -342,9 +342,9 @@ namespace com.google.javascript.jscomp {
             155, 189, 108})]
         private Requirement(com.google.protobuf.GeneratedMessage.ExtendableBuilder builder)
             : base(builder) {
-            memoizedIsInitialized = unchecked((byte) ((sbyte) -1));
+            memoizedIsInitialized = unchecked((byte) -1);
             memoizedSerializedSize = -1;
-            this.unknownFields = ((com.google.protobuf.GeneratedMessage.Builder) builder).getUnknownFields();
+            this.unknownFields = builder.getUnknownFields();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -368,7 +368,7 @@ namespace com.google.javascript.jscomp {
             108})]
         private Requirement(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite
         extensionRegistry) {
-            memoizedIsInitialized = unchecked((byte) ((sbyte) -1));
+            memoizedIsInitialized = unchecked((byte) -1);
             memoizedSerializedSize = -1;
             this.initFields();
             int mutable_bitField0_ = 0;
@@ -660,9 +660,7 @@ namespace com.google.javascript.jscomp {
         [IKVM.Attributes.LineNumberTable(new byte[] {
             164, 123, 104})]
         protected internal Builder newBuilderForType(com.google.protobuf.GeneratedMessage.BuilderParent parent) {
-            Builder builder = new Builder(parent, (RequirementParser)null
-            );
-            return builder;
+            return new Builder(parent, null);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -676,7 +674,7 @@ namespace com.google.javascript.jscomp {
             159, 163, 232, 164, 9, 231, 120, 231, 
             155, 191})]
         private Requirement(bool noInit) {
-            memoizedIsInitialized = unchecked((byte) ((sbyte) -1));
+            memoizedIsInitialized = unchecked((byte) -1);
             memoizedSerializedSize = -1;
             this.unknownFields = com.google.protobuf.UnknownFieldSet.getDefaultInstance();
         }
@@ -707,13 +705,13 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(580)]
         public int getWhitelistCount() {
-            return ((java.util.List) whitelist_).size();
+            return whitelist_.size();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(590)]
         public string getWhitelist(int index) {
-            return (string) ((java.util.List) whitelist_).get(index);
+            return (string) whitelist_.get(index);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -725,13 +723,13 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(628)]
         public int getWhitelistRegexpCount() {
-            return ((java.util.List) whitelistRegexp_).size();
+            return whitelistRegexp_.size();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(639)]
         public string getWhitelistRegexp(int index) {
-            return (string) ((java.util.List) whitelistRegexp_).get(index);
+            return (string) whitelistRegexp_.get(index);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -743,13 +741,13 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(678)]
         public int getOnlyApplyToCount() {
-            return ((java.util.List) onlyApplyTo_).size();
+            return onlyApplyTo_.size();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(689)]
         public string getOnlyApplyTo(int index) {
-            return (string) ((java.util.List) onlyApplyTo_).get(index);
+            return (string) onlyApplyTo_.get(index);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -761,13 +759,13 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(728)]
         public int getOnlyApplyToRegexpCount() {
-            return ((java.util.List) onlyApplyToRegexp_).size();
+            return onlyApplyToRegexp_.size();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(739)]
         public string getOnlyApplyToRegexp(int index) {
-            return (string) ((java.util.List) onlyApplyToRegexp_).get(index);
+            return (string) onlyApplyToRegexp_.get(index);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -782,7 +780,7 @@ namespace com.google.javascript.jscomp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(810)]
         public string getValue(int index) {
-            return (string) ((java.util.List) value_).get(index);
+            return (string) value_.get(index);
         }
 
         /// <summary>
@@ -1118,7 +1116,7 @@ namespace com.google.javascript.jscomp {
                 132, 109, 110, 132, 109, 110, 133, 109, 
                 110, 133, 109, 104, 102})]
             public Requirement buildPartial() {
-                Requirement result = new Requirement(this, (RequirementParser)null);
+                Requirement result = new Requirement(this, null);
                 int from_bitField0_ = bitField0_;
                 int to_bitField0_ = 0;
                 if (((from_bitField0_ & 1) == 1)) {
@@ -1552,13 +1550,13 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1671)]
             public int getWhitelistCount() {
-                return ((java.util.List) whitelist_).size();
+                return whitelist_.size();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1681)]
             public string getWhitelist(int index) {
-                return (string) ((java.util.List) whitelist_).get(index);
+                return (string) whitelist_.get(index);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1575,7 +1573,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureWhitelistIsMutable();
-                ((java.util.List) whitelist_).set(index, value);
+                whitelist_.set(index, value);
                 onChanged();
                 return this;
             }
@@ -1588,7 +1586,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureWhitelistIsMutable();
-                ((java.util.List) whitelist_).add(value);
+                whitelist_.add(value);
                 onChanged();
                 return this;
             }
@@ -1629,13 +1627,13 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1802)]
             public int getWhitelistRegexpCount() {
-                return ((java.util.List) whitelistRegexp_).size();
+                return whitelistRegexp_.size();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1813)]
             public string getWhitelistRegexp(int index) {
-                return (string) ((java.util.List) whitelistRegexp_).get(index);
+                return (string) whitelistRegexp_.get(index);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1652,7 +1650,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureWhitelistRegexpIsMutable();
-                ((java.util.List) whitelistRegexp_).set(index, value);
+                whitelistRegexp_.set(index, value);
                 onChanged();
                 return this;
             }
@@ -1665,7 +1663,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureWhitelistRegexpIsMutable();
-                ((java.util.List) whitelistRegexp_).add(value);
+                whitelistRegexp_.add(value);
                 onChanged();
                 return this;
             }
@@ -1703,13 +1701,13 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1940)]
             public int getOnlyApplyToCount() {
-                return ((java.util.List) onlyApplyTo_).size();
+                return onlyApplyTo_.size();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(1951)]
             public string getOnlyApplyTo(int index) {
-                return (string) ((java.util.List) onlyApplyTo_).get(index);
+                return (string) onlyApplyTo_.get(index);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1726,7 +1724,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureOnlyApplyToIsMutable();
-                ((java.util.List) onlyApplyTo_).set(index, value);
+                onlyApplyTo_.set(index, value);
                 onChanged();
                 return this;
             }
@@ -1739,7 +1737,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureOnlyApplyToIsMutable();
-                ((java.util.List) onlyApplyTo_).add(value);
+                onlyApplyTo_.add(value);
                 onChanged();
                 return this;
             }
@@ -1777,13 +1775,13 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(2078)]
             public int getOnlyApplyToRegexpCount() {
-                return ((java.util.List) onlyApplyToRegexp_).size();
+                return onlyApplyToRegexp_.size();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(2089)]
             public string getOnlyApplyToRegexp(int index) {
-                return (string) ((java.util.List) onlyApplyToRegexp_).get(index);
+                return (string) onlyApplyToRegexp_.get(index);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1800,7 +1798,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureOnlyApplyToRegexpIsMutable();
-                ((java.util.List) onlyApplyToRegexp_).set(index, value);
+                onlyApplyToRegexp_.set(index, value);
                 onChanged();
                 return this;
             }
@@ -1813,7 +1811,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureOnlyApplyToRegexpIsMutable();
-                ((java.util.List) onlyApplyToRegexp_).add(value);
+                onlyApplyToRegexp_.add(value);
                 onChanged();
                 return this;
             }
@@ -1884,7 +1882,7 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(2266)]
             public int getValueCount() {
-                return ((java.util.List) value_).size();
+                return value_.size();
             }
 
             /// <summary>
@@ -1893,7 +1891,7 @@ namespace com.google.javascript.jscomp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(2276)]
             public string getValue(int index) {
-                return (string) ((java.util.List) value_).get(index);
+                return (string) value_.get(index);
             }
 
             /// <summary>
@@ -1916,7 +1914,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureValueIsMutable();
-                ((java.util.List) value_).set(index, value);
+                value_.set(index, value);
                 onChanged();
                 return this;
             }
@@ -1932,7 +1930,7 @@ namespace com.google.javascript.jscomp {
                     throw new java.lang.NullPointerException();
                 }
                 ensureValueIsMutable();
-                ((java.util.List) value_).add(value);
+                value_.add(value);
                 onChanged();
                 return this;
             }
@@ -2387,7 +2385,6 @@ namespace com.google.javascript.jscomp {
                 : base(name, ordinal) {
                 this.index = index;
                 this.value = value;
-                System.GC.KeepAlive(this);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -71,7 +71,7 @@ namespace com.google.javascript.jscomp {
         [IKVM.Attributes.Throws(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
         public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite
         extensionRegistry) {
-            return new Requirement(input, extensionRegistry, (RequirementParser)null);
+            return new Requirement(input, extensionRegistry, null);
         }
     }
 
